@@ -2,10 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.IO;
 
@@ -115,7 +113,7 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnmanagedMemoryAccessor>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -127,7 +125,7 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_Capacity_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_Capacity_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -140,7 +138,7 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_CanRead_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_CanRead_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
@@ -153,7 +151,7 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_CanWrite_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_CanWrite_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
@@ -165,7 +163,7 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -176,7 +174,7 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_IsOpen_Protected_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_IsOpen_Protected_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using ObjectSecurity = Il2CppSystem.Security.AccessControl.ObjectSecurity;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

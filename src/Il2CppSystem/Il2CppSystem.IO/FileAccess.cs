@@ -1,0 +1,8 @@
+namespace Il2CppSystem.IO;
+
+public enum FileAccess
+{
+	Read = 1,
+	Write = 2,
+	ReadWrite = 3
+}

@@ -1,0 +1,17 @@
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Threading.Tasks;
+
+public class ValueTask : Object
+{
+	static ValueTask()
+	{
+		Il2CppClassPointerStore<ValueTask>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading.Tasks", "ValueTask");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueTask>.NativeClassPtr);
+	}
+
+	public ValueTask(nint pointer)
+		: base(pointer)
+	{
+	}
+}
