@@ -6,13 +6,13 @@ namespace Il2CppInterop.Runtime;
 
 public class Il2CppException : Exception
 {
-    public Il2CppException(IntPtr exception) : base(GameAssembly.il2cpp_format_exception(exception))
-    {
-    }
+	public Il2CppException(IntPtr exception) : base(GameAssembly.il2cpp_format_exception(exception))
+	{
+	}
 
-    public static void RaiseExceptionIfNecessary(IntPtr returnedException)
-    {
-        if (returnedException != IntPtr.Zero)
-            throw new Il2CppException(returnedException);
-    }
+	public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+	{
+		if (returnedException != IntPtr.Zero)
+			throw new Il2CppException(returnedException);
+	}
 }

@@ -5,10 +5,10 @@ namespace Il2CppInterop.Runtime.InteropTypes;
 
 public class Il2CppObjectBase
 {
-    public Il2CppObjectBase(IntPtr pointer)
-    {
-        Pointer = pointer;
-    }
+	public Il2CppObjectBase(IntPtr pointer)
+	{
+		Pointer = pointer;
+	}
 
-    public IntPtr Pointer { get; }
+	public IntPtr Pointer { get; }
 }
