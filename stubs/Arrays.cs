@@ -25,7 +25,7 @@ public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T>, IEnumerable<T> wh
 	{
 	}
 
-	public T this[int index] => ((T*)FirstElement)[index];
+	public T this[int index] => (uint)index < (uint)Length ? ((T*)FirstElement)[index] : throw new IndexOutOfRangeException();
 
 	public IEnumerator<T> GetEnumerator()
 	{

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.IO;
 using Il2CppSystem.Threading;
@@ -32,6 +33,7 @@ public unsafe class UnmanagedMemoryStreamWrapperTests
 		wrapper.Flush();
 		Assert.Equal((5L, 5L), (wrapper.Length, wrapper.Position));
 		Assert.Equal(new byte[] { 10, 20, 30, 40, 50 }, wrapper.ToArray());
+		Assert.Throws<IndexOutOfRangeException>(() => wrapper.ToArray()[5]);
 
 		var copy = Stream(Host.Bytes(0, 0, 0, 0, 0, 0, 0, 0), 0, 8, FileAccess.ReadWrite);
 		wrapper.WriteTo(copy);
@@ -41,15 +43,16 @@ public unsafe class UnmanagedMemoryStreamWrapperTests
 	[Fact]
 	public void Async_members_move_the_data_and_the_position_as_the_synchronous_ones_do()
 	{
-		var wrapper = new UnmanagedMemoryStreamWrapper(Stream(Host.Bytes(1, 2, 0), 2, 3, FileAccess.ReadWrite));
+		var wrapper = new UnmanagedMemoryStreamWrapper(Stream(Host.Bytes(1, 2, 0, 0), 2, 4, FileAccess.ReadWrite));
 		var token = new CancellationToken(GameAssembly.New("System.Threading", "CancellationToken"));
 		var into = Host.Bytes(0, 0);
-		Assert.NotNull(wrapper.ReadAsync(new Il2CppSystem.Memory<byte>(GameAssembly.NewSpan("Memory`1", into, 2)), token));
+		Assert.NotNull(wrapper.ReadAsync(new Il2CppSystem.Memory<byte>(GameAssembly.NewSpan("Memory`1", into, 2))));
 		Assert.Equal(new byte[] { 1, 2 }, Host.Read(into, 2));
 		Assert.NotNull(wrapper.WriteAsync(new Il2CppSystem.ReadOnlyMemory<byte>(GameAssembly.NewSpan("ReadOnlyMemory`1", Host.Bytes(3), 1)), token));
+		Assert.NotNull(wrapper.WriteAsync(new Il2CppSystem.ReadOnlyMemory<byte>(GameAssembly.NewSpan("ReadOnlyMemory`1", Host.Bytes(4), 1))));
 		Assert.NotNull(wrapper.FlushAsync(token));
-		Assert.Equal(3, wrapper.Position);
-		Assert.Equal(new byte[] { 1, 2, 3 }, wrapper.ToArray());
+		Assert.Equal(4, wrapper.Position);
+		Assert.Equal(new byte[] { 1, 2, 3, 4 }, wrapper.ToArray());
 	}
 
 	[Fact]

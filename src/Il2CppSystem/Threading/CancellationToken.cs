@@ -10,6 +10,12 @@ public class CancellationToken : Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr);
 	}
 
+	// A default token, which is never cancelled.
+	public CancellationToken()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr))
+	{
+	}
+
 	public CancellationToken(nint pointer)
 		: base(pointer)
 	{

@@ -268,7 +268,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken ?? new CancellationToken()));
 		nint exc = default(nint);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsync_Public_Virtual_ValueTask_1_Int32_Memory_1_Byte_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -281,7 +281,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken ?? new CancellationToken()));
 		nint exc = default(nint);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteAsync_Public_Virtual_ValueTask_ReadOnlyMemory_1_Byte_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
