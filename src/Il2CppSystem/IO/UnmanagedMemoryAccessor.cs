@@ -113,7 +113,7 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnmanagedMemoryAccessor>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -123,11 +123,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 25516, RefRangeEnd = 25524, XrefRangeStart = 25516, XrefRangeEnd = 25524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_Capacity_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_Capacity_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(long*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -136,11 +136,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_CanRead_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_CanRead_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
 	}
 
@@ -149,11 +149,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_CanWrite_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_CanWrite_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
 	}
 
@@ -161,9 +161,9 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074471, XrefRangeEnd = 1074475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void Dispose()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -172,11 +172,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_IsOpen_Protected_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(UnmanagedMemoryAccessor.NativeMethodInfoPtr_get_IsOpen_Protected_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
 	}
 
@@ -244,9 +244,8 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	{
 		get
 		{
-			nint src = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__buffer));
-			nint ptr = *(nint*)(void*)src;
-			if (!(ptr == (nint)0))
+			nint ptr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__buffer));
+			if (ptr != 0)
 			{
 				return new Il2CppSystem.Runtime.InteropServices.SafeBuffer(ptr);
 			}
@@ -254,8 +253,8 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__buffer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__buffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -263,11 +262,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__offset));
+			return *(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__offset));
 		}
 		set
 		{
-			*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__offset)) = value;
+			*(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__offset)) = value;
 		}
 	}
 
@@ -275,11 +274,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__capacity));
+			return *(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__capacity));
 		}
 		set
 		{
-			*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__capacity)) = value;
+			*(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__capacity)) = value;
 		}
 	}
 
@@ -287,11 +286,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(FileAccess*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__access));
+			return *(FileAccess*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__access));
 		}
 		set
 		{
-			*(FileAccess*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__access)) = value;
+			*(FileAccess*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__access)) = value;
 		}
 	}
 
@@ -299,11 +298,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__isOpen)) != 0;
+			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__isOpen)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__isOpen)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__isOpen)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -311,11 +310,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__canRead)) != 0;
+			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__canRead)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__canRead)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__canRead)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -323,11 +322,11 @@ public partial class UnmanagedMemoryAccessor : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__canWrite)) != 0;
+			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__canWrite)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__canWrite)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UnmanagedMemoryAccessor.NativeFieldInfoPtr__canWrite)) = (byte)(value ? 1 : 0);
 		}
 	}
 }
