@@ -75,8 +75,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__unmanagedStream);
-			nint intPtr = *(nint*)(void*)num;
+			nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__unmanagedStream));
 			return (intPtr != 0) ? new UnmanagedMemoryStream(intPtr) : null;
 		}
 		set
@@ -96,7 +95,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanRead_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -110,7 +109,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanSeek_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -124,7 +123,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanWrite_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -137,7 +136,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -151,7 +150,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_Virtual_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(long*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -165,7 +164,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 			nint exc = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_Virtual_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(long*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -178,7 +177,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 		nint exc = default(nint);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Int32_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -189,7 +188,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 		nint exc = default(nint);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadByte_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -232,8 +231,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 		nint exc = default(nint);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffer_Public_Virtual_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint intPtr2 = intPtr;
-		return (!(intPtr == 0)) ? new Il2CppStructArray<byte>(intPtr2) : null;
+		return (intPtr != 0) ? new Il2CppStructArray<byte>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -244,8 +242,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 		nint exc = default(nint);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToArray_Public_Virtual_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint intPtr2 = intPtr;
-		return (!(intPtr == 0)) ? new Il2CppStructArray<byte>(intPtr2) : null;
+		return (intPtr != 0) ? new Il2CppStructArray<byte>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -258,8 +255,7 @@ public sealed class UnmanagedMemoryStreamWrapper : MemoryStream
 		nint exc = default(nint);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushAsync_Public_Virtual_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint intPtr2 = intPtr;
-		return (!(intPtr == 0)) ? new Task(intPtr2) : null;
+		return (intPtr != 0) ? new Task(intPtr) : null;
 	}
 
 	[CallerCount(0)]
