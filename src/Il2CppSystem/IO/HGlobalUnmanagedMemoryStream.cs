@@ -28,13 +28,11 @@ public unsafe class HGlobalUnmanagedMemoryStream : global::Il2CppSystem.IO.Unman
     {
         get
         {
-            var __thisPtr = new global::System.IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ptr));
-            return *(global::System.IntPtr*)__thisPtr;
+            return *(global::System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ptr));
         }
         set
         {
-            var __thisPtr = new global::System.IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ptr));
-            *(global::System.IntPtr*)__thisPtr = value;
+            *(global::System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ptr)) = value;
         }
     }
 }
