@@ -19,7 +19,7 @@ public partial class UnmanagedMemoryAccessor
 			{
 				Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			};
-			UnmanagedMemoryAccessor.MethodInfoStoreGeneric_Write_Public_Void_Int64_byref_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new MethodInfo(IL2CPP.il2cpp_method_get_object(UnmanagedMemoryAccessor.NativeMethodInfoPtr_Write_Public_Void_Int64_byref_T_0, Il2CppClassPointerStore<UnmanagedMemoryAccessor>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(compatibleTypes))));
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(UnmanagedMemoryAccessor.NativeMethodInfoPtr_Write_Public_Void_Int64_byref_T_0, Il2CppClassPointerStore<UnmanagedMemoryAccessor>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(compatibleTypes))));
 		}
 	}
 }
