@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using ObjectSecurity = Il2CppSystem.Security.AccessControl.ObjectSecurity;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
