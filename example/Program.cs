@@ -1,4 +1,4 @@
-// A mod's use of each job once. The host's part, the objects that the game would hand a mod, is done through stubs/.
+// A mod's use of each proxy once. The host's part, the objects that the game would hand a mod, is done through stubs/.
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
