@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppStandIn;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
