@@ -2,10 +2,10 @@
 // Objects live in unmanaged memory: a 16-byte header holding the class pointer, then the fields at the offsets
 // handed out here (a class's fields follow its parent's); a boxed value sits at object + 16. It knows the
 // mscorlib.dll classes that the proxies in src/ name, with their methods at the tokens the files give, and has
-// bodies only for the methods that the proxies' members invoke, doing what mscorlib does over the object's fields. An exception
-// thrown in a body comes back through il2cpp_runtime_invoke's exc as a runtime exception of the same type (the
-// async stream bodies run at once and raise as the synchronous ones do). Nothing is collected. The helpers at the
-// end make the objects that the game would hand a mod.
+// bodies only for the methods that the proxies' members invoke, doing what mscorlib does over the object's fields.
+// An exception thrown in a body comes back through il2cpp_runtime_invoke's exc as a runtime exception of the same
+// type (the async stream bodies run at once and raise as the synchronous ones do). Nothing is collected. The
+// helpers at the end make the objects that the game would hand a mod.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
